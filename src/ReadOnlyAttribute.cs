@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace SelbeRio.Visual
+{
+    public class ReadOnlyAttribute : PropertyAttribute
+    {
+    }
+}
